@@ -52,6 +52,7 @@ namespace LangLib
 					//client
                     String filepathTemplate = MSInfoManager.Path + "Language\\Client\\NIW{0}.xml";
                     languageDictionary.Clear();
+                    updaterlanguageDictionary.Clear();
                     String loadedXML = string.Format(filepathTemplate, language);
                     XDocument xDoc = XDocument.Load(loadedXML);
                     // Every child node of the root is cast to XElement, so a comment or text node
@@ -77,7 +78,6 @@ namespace LangLib
 						// leaves the client table in the new language and the updater table empty
 						// or partial.
 						String updaterfilepathTemplate = MSInfoManager.Path + "Language\\UpdateServer\\NIW{0}.xml";
-						updaterlanguageDictionary.Clear();
 						loadedXML = string.Format(updaterfilepathTemplate, language);
 						xDoc = XDocument.Load(loadedXML);
 						childrenElements = xDoc.Elements().Nodes();
