@@ -16,6 +16,25 @@ namespace LangLib.Tests
             MultilingualOperation.Language = "English";
         }
 
+        /// <summary>
+        /// Sets Language and returns how many times LanguageChanged was raised meanwhile.
+        /// </summary>
+        private static int SetLanguageCountingEvents(string language)
+        {
+            int raised = 0;
+            EventHandler handler = (sender, e) => raised++;
+            MultilingualOperation.LanguageChanged += handler;
+            try
+            {
+                MultilingualOperation.Language = language;
+            }
+            finally
+            {
+                MultilingualOperation.LanguageChanged -= handler;
+            }
+            return raised;
+        }
+
         [Fact]
         public void StartUpLoadsTheLanguageOfTheSettingsFile()
         {
@@ -26,18 +45,7 @@ namespace LangLib.Tests
         [Fact]
         public void SettingLanguageLoadsBothTablesAndRaisesLanguageChanged()
         {
-            int raised = 0;
-            EventHandler handler = (sender, e) => raised++;
-            MultilingualOperation.LanguageChanged += handler;
-            try
-            {
-                MultilingualOperation.Language = "Korean";
-            }
-            finally
-            {
-                MultilingualOperation.LanguageChanged -= handler;
-            }
-            Assert.Equal(1, raised);
+            Assert.Equal(1, SetLanguageCountingEvents("Korean"));
             Assert.Equal(6, MultilingualOperation.Count);
             Assert.Equal(3, MultilingualOperation.updaterCount);
         }
@@ -67,18 +75,7 @@ namespace LangLib.Tests
         [Fact]
         public void ALanguageWithoutFilesThrowsNothingRaisesNoEventAndLeavesTheTablesEmpty()
         {
-            int raised = 0;
-            EventHandler handler = (sender, e) => raised++;
-            MultilingualOperation.LanguageChanged += handler;
-            try
-            {
-                MultilingualOperation.Language = LangID.Languages[20];
-            }
-            finally
-            {
-                MultilingualOperation.LanguageChanged -= handler;
-            }
-            Assert.Equal(0, raised);
+            Assert.Equal(0, SetLanguageCountingEvents(LangID.Languages[20]));
             Assert.Equal(0, MultilingualOperation.Count);
             Assert.Equal(0, MultilingualOperation.updaterCount);
         }
