@@ -63,12 +63,12 @@ namespace LangLib
                         // An entry's first child element is taken as the ID and its last as the
                         // text. With a single child, both are the same element.
                         String key = (childrenElement.FirstNode as XElement).Value;
-                        String value2 = (childrenElement.LastNode as XElement).Value;
+                        String text = (childrenElement.LastNode as XElement).Value;
 
                         // When an ID repeats, the first occurrence wins.
                         if (!languageDictionary.ContainsKey(key))
                         {
-                            languageDictionary.Add(key, value2);
+                            languageDictionary.Add(key, text);
                         }
                     }
 					
@@ -84,11 +84,11 @@ namespace LangLib
 						foreach (XElement childrenElement in childrenElements)
 						{
 							String key = (childrenElement.FirstNode as XElement).Value;
-							String value2 = (childrenElement.LastNode as XElement).Value;
+							String text = (childrenElement.LastNode as XElement).Value;
 
 							if (!updaterlanguageDictionary.ContainsKey(key))
 							{
-								updaterlanguageDictionary.Add(key, value2);
+								updaterlanguageDictionary.Add(key, text);
 							}
 						}
 					}
